@@ -13,7 +13,7 @@ public class ProjectManagementValidatorsTests
     /// <summary>
     /// Различные сообщения ошибок результата валидации.
     /// </summary>
-    private static string[] Messages(ValidationResult result) =>
+    internal static string[] Messages(ValidationResult result) =>
         result.Errors.Select(e => e.ErrorMessage).Distinct().ToArray();
 
     /// <summary>
