@@ -152,7 +152,7 @@ public class ProjectManagmentValidatorsTests
     }
 
     /// <summary>
-    /// Поиск задач: без текста и с пустым списком проектов.
+    /// Поиск задач: без текста, с пустым и незаданным списком проектов.
     /// </summary>
     [Fact]
     public void SearchTask()
@@ -162,6 +162,7 @@ public class ProjectManagmentValidatorsTests
         Assert.Equal(["Поисковый текст не передан."], Messages(validator.Validate(new SearchTaskInput { ProjectIds = [1] })));
         Assert.Equal(["Id проекта не передан."],
             Messages(validator.Validate(new SearchTaskInput { ProjectIds = [], SearchText = "отчёт" })));
+        Assert.Equal(["Id проекта не передан."], Messages(validator.Validate(new SearchTaskInput { SearchText = "отчёт" })));
     }
 
     /// <summary>

@@ -14,7 +14,7 @@ public class SearchTaskValidator : AbstractValidator<SearchTaskInput>
     public SearchTaskValidator()
     {
         RuleFor(p => p.ProjectIds)
-            .Must(p => p.Any()).WithMessage("Id проекта не передан.");
+            .Must(p => p is not null && p.Any()).WithMessage("Id проекта не передан.");
         
         RuleFor(p => p.SearchText)
             .NotNull().WithMessage("Поисковый текст не передан.")
