@@ -33,15 +33,16 @@ public class ProjectManagmentValidatorsTests
     [Fact]
     public void RemoveTaskLink()
     {
+        var validator = new RemoveTaskLinkValidator();
         var input = new RemoveTaskLinkInput
         {
             ProjectId = 1, LinkType = LinkTypeEnum.ToConnect, CurrentTaskId = "PM-1", RemovedLinkId = "PM-2"
         };
-        Assert.True(new RemoveTaskLinkValidator().Validate(input).IsValid);
+        Assert.True(validator.Validate(input).IsValid);
 
         input.RemovedLinkId = "";
         Assert.Equal(["Id задачи проекта для разрыва связи не передан."],
-            Messages(new RemoveTaskLinkValidator().Validate(input)));
+            Messages(validator.Validate(input)));
     }
 
     /// <summary>
